@@ -1160,7 +1160,7 @@ namespace MLControls
                         // uses the current culture's decimal separator.
                         dValue = Math.Ceiling( (double)nValue ) / Math.Pow( 10, nDot );
                         this.cc_PV1_Value_Label.Text = dValue.ToString();
-                        this.cc_SV1_Value_Label.Text = dValue.ToString();
+                        this.cc_SV1_Value_Label.Text = ( Math.Ceiling( (double)int.Parse( this.cc_SV1_Value_Label.Text ) ) / Math.Pow( 10, nDot ) ).ToString();
                     }
                 }
                 {
@@ -1172,7 +1172,7 @@ namespace MLControls
                     {
                         dValue = Math.Ceiling( (double)nValue ) / Math.Pow( 10, nDot );
                         this.cc_PV2_Value_Label.Text = dValue.ToString();
-                        this.cc_SV2_Value_Label.Text = dValue.ToString();
+                        this.cc_SV2_Value_Label.Text = ( Math.Ceiling( (double)int.Parse( this.cc_SV2_Value_Label.Text ) ) / Math.Pow( 10, nDot ) ).ToString();
                     }
                 }
                 {
@@ -1184,7 +1184,7 @@ namespace MLControls
                     {
                         dValue = Math.Ceiling( (double)nValue ) / Math.Pow( 10, nDot );
                         this.cc_PV3_Value_Label.Text = dValue.ToString();
-                        this.cc_SV3_Value_Label.Text = dValue.ToString();
+                        this.cc_SV3_Value_Label.Text = ( Math.Ceiling( (double)int.Parse( this.cc_SV3_Value_Label.Text ) ) / Math.Pow( 10, nDot ) ).ToString();
                     }
                 }
                 {
@@ -1196,7 +1196,7 @@ namespace MLControls
                     {
                         dValue = Math.Ceiling( (double)nValue ) / Math.Pow( 10, nDot );
                         this.cc_PV4_Value_Label.Text = dValue.ToString();
-                        this.cc_SV4_Value_Label.Text = dValue.ToString();
+                        this.cc_SV4_Value_Label.Text = ( Math.Ceiling( (double)int.Parse( this.cc_SV4_Value_Label.Text ) ) / Math.Pow( 10, nDot ) ).ToString();
                     }
                 }
             }
@@ -1215,7 +1215,7 @@ namespace MLControls
 
             if ( this.cc_ConnectionNumber_Label.InvokeRequired )
             {
-                this.cc_ConnectionNumber_Label.BeginInvoke(
+                strData = (String)this.cc_ConnectionNumber_Label.Invoke(
                     new GetConnectionNumberDelegate( GetConnectionNumber ) );
             }
             else
