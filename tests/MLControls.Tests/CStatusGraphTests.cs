@@ -38,13 +38,6 @@ namespace MLControls.Tests
             return Host.Find<Label>( graph, name ).Text;
         }
 
-        static List<string> Reading( params string[] words )
-        {
-            var list = Enumerable.Repeat( "0000", 22 ).ToList();
-            for ( int i = 0; i < words.Length; i += 2 )
-                list[int.Parse( words[i] )] = words[i + 1];
-            return list;
-        }
 
         [Fact]
         public void ConnectionNumberReadsBackOnTheUIThreadAndFromAWorker()
@@ -104,7 +97,7 @@ namespace MLControls.Tests
         [Fact]
         public void ValuesShowAsSignedDecimals()
         {
-            graph.SetPVSVMVValue( Reading( "2", "00C8", "5", "FF38", "7", "FFFF", "10", "7FFF", "12", "0001", "15", "8000" ) );
+            graph.SetPVSVMVValue( Host.Reading( "2", "00C8", "5", "FF38", "7", "FFFF", "10", "7FFF", "12", "0001", "15", "8000" ) );
             Assert.Equal( "200", Text( "cc_PV1_Value_Label" ) );
             Assert.Equal( "-200", Text( "cc_PV4_Value_Label" ) );
             Assert.Equal( "-1", Text( "cc_SV1_Label" ) );
@@ -116,7 +109,7 @@ namespace MLControls.Tests
         [Fact]
         public void DecimalPlacesScalePVAndSVEachFromItsOwnValue()
         {
-            List<string> reading = Reading( "2", "04D2", "7", "03E8", "3", "04D2", "8", "03E8", "18", "0002", "19", "0000" );
+            List<string> reading = Host.Reading( "2", "04D2", "7", "03E8", "3", "04D2", "8", "03E8", "18", "0002", "19", "0000" );
             graph.SetPVSVMVValue( reading );
             graph.SetPVSVMVDotValue( reading );
             Assert.Equal( 12.34.ToString(), Text( "cc_PV1_Value_Label" ) );
@@ -143,7 +136,7 @@ namespace MLControls.Tests
         [Fact]
         public void SVClickOpensTheKeypadAndOKWritesTheEnteredValue()
         {
-            graph.SetPVSVMVValue( Reading( "8", "00C8" ) );
+            graph.SetPVSVMVValue( Host.Reading( "8", "00C8" ) );
             string caption = null, shown = null;
             Host.WhenDialogOpens<CSetSV>( keypad =>
             {
@@ -208,8 +201,8 @@ namespace MLControls.Tests
                 graph.SetCHENState( new byte[] { 0, 1, 0, 0, 0, 0, 0, 0 } );
                 graph.SetTUNEState( new byte[] { 0, 1, 0, 0, 0, 0, 0, 0 } );
                 graph.SetOutState( new byte[] { 0, 1 } );
-                graph.SetPVSVMVValue( Reading( "2", "0064", "18", "0001" ) );
-                graph.SetPVSVMVDotValue( Reading( "18", "0001" ) );
+                graph.SetPVSVMVValue( Host.Reading( "2", "0064", "18", "0001" ) );
+                graph.SetPVSVMVDotValue( Host.Reading( "18", "0001" ) );
                 graph.ConnectionNumber( "7" );
             } );
             foreach ( string lamp in new[] { "RUN1", "EV11", "CHEN1", "TUNE1", "OUT1" } )

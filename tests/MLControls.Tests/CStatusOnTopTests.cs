@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Win32;
 using Xunit;
@@ -31,13 +29,6 @@ namespace MLControls.Tests
             return Host.Find<T>( top, name );
         }
 
-        static List<string> Reading( params string[] words )
-        {
-            var list = Enumerable.Repeat( "0000", 22 ).Select( ( w, i ) => i.ToString( "X4" ) ).ToList();
-            for ( int i = 0; i < words.Length; i += 2 )
-                list[int.Parse( words[i] )] = words[i + 1];
-            return list;
-        }
 
         [Fact]
         public void TitleShowsTheText()
@@ -75,13 +66,13 @@ namespace MLControls.Tests
             PictureBox image = Find<PictureBox>( "cc_ALARM_PictureBox" );
 
             top.InitAlarmValue();
-            top.SetAlarmValue( 4, Reading( "18", "0000", "19", "0000", "20", "0010", "21", "0000" ) );
+            top.SetAlarmValue( 4, Host.Reading( "18", "0000", "19", "0000", "20", "0010", "21", "0000" ) );
             top.CheckAlarmValue();
             Assert.Equal( Color.Red, panel.BackColor );
             Assert.Equal( Host.Resource( "AlarmON" ).Size, image.Image.Size );
 
             top.InitAlarmValue();
-            top.SetAlarmValue( 4, Reading( "18", "0000", "19", "0000", "20", "0000", "21", "0000" ) );
+            top.SetAlarmValue( 4, Host.Reading( "18", "0000", "19", "0000", "20", "0000", "21", "0000" ) );
             top.CheckAlarmValue();
             Assert.Equal( Color.LightSkyBlue, panel.BackColor );
             Assert.Equal( Host.Resource( "AlarmOFF" ).Size, image.Image.Size );
@@ -91,11 +82,11 @@ namespace MLControls.Tests
         public void AlarmValuesComeFromGroupsOfFourStartingAt18Then14()
         {
             top.InitAlarmValue();
-            top.SetAlarmValue( 6, Reading() );
+            top.SetAlarmValue( 6, Host.Reading() );
             Assert.Equal( new[] { "0012", "0013", "0014", "0015", "000E", "000F" }, top.GetAlarmValue() );
 
             // Without InitAlarmValue the next reading is appended.
-            top.SetAlarmValue( 1, Reading() );
+            top.SetAlarmValue( 1, Host.Reading() );
             Assert.Equal( 7, top.GetAlarmValue().Count );
         }
 

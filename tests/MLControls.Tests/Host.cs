@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -65,6 +66,15 @@ namespace MLControls.Tests
                 action( dialog );
             };
             timer.Start();
+        }
+
+        /// <summary>A controller reading of 22 words, each its own index in hex but the ones given as index, word.</summary>
+        public static List<string> Reading( params string[] words )
+        {
+            var list = Enumerable.Range( 0, 22 ).Select( i => i.ToString( "X4" ) ).ToList();
+            for ( int i = 0; i < words.Length; i += 2 )
+                list[int.Parse( words[i] )] = words[i + 1];
+            return list;
         }
 
         public static Bitmap Resource( string name )
