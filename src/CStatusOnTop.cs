@@ -251,7 +251,7 @@ namespace MLControls
 						// non-zero digit. With "001200", slots 2 and 3 use DIValue[0] and
 						// DIValue[1].
 						if (m_strDIValue[nDI] == '0')
-							pe.Graphics.FillRectangle(new SolidBrush(Color.LightSkyBlue), rtSrc);
+							pe.Graphics.FillRectangle(Brushes.LightSkyBlue, rtSrc);
 						else
 						{
 							LinearGradientBrush gBrush = new LinearGradientBrush(rtSrc,
@@ -260,16 +260,18 @@ namespace MLControls
 								LinearGradientMode.Vertical);
 							pe.Graphics.FillRectangle(gBrush, rtSrc);
 							pe.Graphics.DrawRectangle(SystemPens.ControlDark, rtSrc);
+							gBrush.Dispose();
 						}
 						nDI++;
 					}
                     SizeF strSzForm = pe.Graphics.MeasureString(strDI, ft);
                     int nX = rtSrc.Width / 2 - (int)strSzForm.Width / 2;
                     int nY = rtSrc.Height / 2 - (int)strSzForm.Height / 2;
-                    pe.Graphics.DrawString(strDI, ft, new SolidBrush(Color.Black), rtSrc.Left + nX, rtSrc.Top + nY);
+                    pe.Graphics.DrawString(strDI, ft, Brushes.Black, rtSrc.Left + nX, rtSrc.Top + nY);
 				}
 				rtSrc.Offset(new Point(nDraWidth, 0));
 			}
+			ft.Dispose();
         }
 
         public void InitModel(Win32.CJGConstantForGR200.SERIES nSeries)
@@ -355,6 +357,8 @@ namespace MLControls
             // panel is resized.
             e.Graphics.DrawString(cc_MemSizeInUse_Label.Text, f, Brushes.DeepPink, new Point(panelMemoryTop.Width - 70, 10), stformat);
             e.Graphics.DrawString("%", f, Brushes.Black, new Point(panelMemoryTop.Width - 20, 9), stformat);
+            f.Dispose();
+            stformat.Dispose();
 
         }
 
@@ -367,6 +371,8 @@ namespace MLControls
             e.Graphics.DrawString("SDC:", f, Brushes.Black, new Point(42, 6), stformat);
             e.Graphics.DrawString(cc_SDInUse_Label.Text, f, Brushes.DeepPink, new Point(panelMemoryBottom.Width - 70, 7), stformat);
             e.Graphics.DrawString("%", f, Brushes.Black, new Point(panelMemoryBottom.Width - 20, 6), stformat);
+            f.Dispose();
+            stformat.Dispose();
         }
 
     }
