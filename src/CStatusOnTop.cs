@@ -107,11 +107,11 @@ namespace MLControls
 
             // Each offset starts a group of four consecutive entries, so at most 12 channels can
             // be read. For example, 6 channels read indices 18, 19, 20, 21, 14 and 15.
-            Array Amenoffset = new int[] { 18, 14, 10 };
+            int[] nAlarmOffsetArray = { 18, 14, 10 };
             int nArrIndex = 0;
             for (int j = 0, i = 0; i < nChannel; i++)
             {
-                strValue = strReadingValueArray[((int)Amenoffset.GetValue(j) + nArrIndex)];
+                strValue = strReadingValueArray[nAlarmOffsetArray[j] + nArrIndex];
                 m_strAlarmValueArray.Add(strValue);
                 nArrIndex++;
                 if (nArrIndex == 4)
@@ -229,10 +229,9 @@ namespace MLControls
 			int nTop = 0;
 			int nWidth = lblTarget.Width - 1;
 			int nHeight = lblTarget.Height - 1;
-			Rectangle rtSrcFrame = new Rectangle(nLeft, nTop, nWidth, nHeight);
-			Rectangle rtSrc = rtSrcFrame;
-			int nDraWidth = nWidth / 6;
-			rtSrc.Width = nDraWidth;
+			Rectangle rtSrc = new Rectangle(nLeft, nTop, nWidth, nHeight);
+			int nDrawWidth = nWidth / 6;
+			rtSrc.Width = nDrawWidth;
 
 			Font ft = new Font("Tahoma", 20.25f, FontStyle.Bold);
 			int nDI = 0;
@@ -264,12 +263,12 @@ namespace MLControls
 						}
 						nDI++;
 					}
-                    SizeF strSzForm = pe.Graphics.MeasureString(strDI, ft);
-                    int nX = rtSrc.Width / 2 - (int)strSzForm.Width / 2;
-                    int nY = rtSrc.Height / 2 - (int)strSzForm.Height / 2;
+                    SizeF sizeDI = pe.Graphics.MeasureString(strDI, ft);
+                    int nX = rtSrc.Width / 2 - (int)sizeDI.Width / 2;
+                    int nY = rtSrc.Height / 2 - (int)sizeDI.Height / 2;
                     pe.Graphics.DrawString(strDI, ft, Brushes.Black, rtSrc.Left + nX, rtSrc.Top + nY);
 				}
-				rtSrc.Offset(new Point(nDraWidth, 0));
+				rtSrc.Offset(new Point(nDrawWidth, 0));
 			}
 			ft.Dispose();
         }
@@ -311,8 +310,6 @@ namespace MLControls
         {
             int nWidth;
             int nHeight;
-            int nX = this.ClientRectangle.X;
-            int nY = this.ClientRectangle.Y;
             nWidth = this.ClientRectangle.Width;
             nHeight = this.ClientRectangle.Height;
     
