@@ -1220,7 +1220,7 @@ namespace MLControls
             }
             else
             {
-                strData = this.cc_ConnectionNumber_Label.Text.ToString();
+                strData = this.cc_ConnectionNumber_Label.Text;
             }
 
             return ( strData );
@@ -1263,25 +1263,25 @@ namespace MLControls
         private void SetSV( String strCH, String strAddress, String strCurSV )
         {
             //現SVを初期値とする
-            CSetSV SetSV = new CSetSV();
-            SetSV.CaptionText = strCH;
+            CSetSV dlgSetSV = new CSetSV();
+            dlgSetSV.CaptionText = strCH;
             // The keypad starts from the current SV label text, so an unchanged OK writes back the
             // value already shown.
-            SetSV.Value = strCurSV;
+            dlgSetSV.Value = strCurSV;
 
             //SVキーパッドを表示する
-            if ( SetSV.ShowDialog() == DialogResult.OK )
+            if ( dlgSetSV.ShowDialog() == DialogResult.OK )
             {
                 //接続IDを取得する
                 String strConnectionNumber = GetConnectionNumber();
 
                 //上位にDWRの実行を依頼する
                 this.CallingDWREVent(
-                    int.Parse( strConnectionNumber ), strAddress, SetSV.Value );
+                    int.Parse( strConnectionNumber ), strAddress, dlgSetSV.Value );
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is released here
             // after both OK and cancel.
-            SetSV.Dispose();
+            dlgSetSV.Dispose();
         }
 
         /// <summary>
